@@ -23,8 +23,8 @@ namespace Midano.Learning
             var entry = Assembly.GetEntryAssembly();
             var exeFilePathName = entry.Location;
             var xpsFilePathName = Path.Combine( Path.GetDirectoryName(exeFilePathName), "Resources", "売上一覧表.xps");
-            XpsDocument xpsDoument = new XpsDocument(xpsFilePathName, FileAccess.Read);
-            documentViewer.Document = xpsDoument.GetFixedDocumentSequence();
+            XpsDocument xpsDocument = new XpsDocument(xpsFilePathName, FileAccess.Read);
+            documentViewer.Document = xpsDocument.GetFixedDocumentSequence();
         }
     }
 }
