@@ -1,10 +1,6 @@
 using System.IO;
 using System.Windows;
 using System.Windows.Controls;
-using System.Data.SqlClient;
-using System.IO.Packaging;
-using System.Runtime.Remoting.Contexts;
-using System.Windows.Annotations.Storage;
 using System.Reflection;
 using System.Windows.Xps.Packaging;
 
