@@ -23,16 +23,16 @@ namespace Midano.Learning
             dataGrid.ItemsSource = datas;
         }
 
-        private Data CreateData(string v1, string v2, string v3, decimal v4, decimal v5, decimal v6)
+        private Data CreateData(string itemCode, string itemName, string orderDate, decimal tanka, decimal qty, decimal kingaku)
         {
             var data = new Data()
             {
-                Value1 = v1,
-                Value2 = v2,
-                Value3 = v3,
-                Value4 = v4,
-                Value5 = v5,
-                Value6 = v6,
+                Value1 = itemCode,
+                Value2 = itemName,
+                Value3 = orderDate,
+                Value4 = tanka,
+                Value5 = qty,
+                Value6 = kingaku,
             };
 
             return data;
